@@ -1098,9 +1098,8 @@ public class Game : MonoBehaviour
             ScoreRecordText.text = "Best:" + ScoreRecord; // Поменять счет рекорда через вывод в тексте на нужный счет
         }
 
-        StopCoroutine(GamePlay(true));
-        StopCoroutine(GamePlay2(true));
-        StopCoroutine(GamePlay3(true));
+        StopAllCoroutines(); // the round's three spawners stop; the save loop starts again
+        StartCoroutine(Saving());
         GamePlay(false);
         GamePlay2(false);
         GamePlay3(false);
