@@ -1150,9 +1150,10 @@ public class Game : MonoBehaviour
         Word6 = new int[1000];
 
         // Setting IconHui to 0 overrides the increment above, so the next round starts checking
-        // guesses from word 0, in step with indexWord.
+        // guesses from word 0, in step with indexWord and the Text1 slot counter i.
         IconHui = 0;
         indexWord = 0;
+        i = 0;
         Text1 = new Text[1000];
         // The key rings are sized 20 so that slots 1–16, the only ones used by the spawners and by
         // KeyUpdate, are in range.
