@@ -1031,10 +1031,9 @@ public class Game : MonoBehaviour
     /// </summary>
     public void ClickPlay() // Кнопка Играть
     {
-        // These are toggles, so ClickPlay and BackToMenu must alternate, or the score and record
-        // labels end up in the wrong state.
-        ScoreText.gameObject.SetActive(!ScoreText.gameObject.activeSelf);
-        ScoreRecordText.gameObject.SetActive(!ScoreRecordText.gameObject.activeSelf);
+        // A round shows the score label and hides the record label; BackToMenu does the reverse.
+        ScoreText.gameObject.SetActive(true);
+        ScoreRecordText.gameObject.SetActive(false);
 
         canvas = (GameObject)Instantiate(canvas1, canvas1.transform.position, Quaternion.identity); // Создание canvas в префабе
         // Every spawned word and key is parented to this canvas, so destroying it on a loss
@@ -1167,8 +1166,8 @@ public class Game : MonoBehaviour
     /// </summary>
     public void BackToMenu() // Вернуться в главное меню
     {
-        ScoreText.gameObject.SetActive(!ScoreText.gameObject.activeSelf);
-        ScoreRecordText.gameObject.SetActive(!ScoreRecordText.gameObject.activeSelf);
+        ScoreText.gameObject.SetActive(false);
+        ScoreRecordText.gameObject.SetActive(true);
 
         Advertisement.Show("video");
         FailedPanel.SetActive(false);
