@@ -28,14 +28,13 @@ namespace UnityEngine
             }
         }
 
-        // Starts afresh, as a new run of the player: no objects, time 0, prefs read again, ads not initialised.
+        // Starts afresh, as a new run of the player: no objects, time 0, ads not initialised.
         public static void NewScene()
         {
             objects.Clear();
             behaviours.Clear();
             logged.Clear();
             frames = fixedSteps = 0;
-            PlayerPrefs.Reload();
             Advertisements.Advertisement.Reset();
         }
 

@@ -9,14 +9,25 @@ namespace UnityEngine
     public static class PlayerPrefs
     {
         static Dictionary<string, int> values;
+        static string readFrom;
 
         static string FilePath => Path.Combine(Engine.DataFolder, "prefs.txt");
 
-        static Dictionary<string, int> Values => values ??= File.Exists(FilePath)
-            ? File.ReadLines(FilePath).Select(line => line.Split('=')).ToDictionary(pair => pair[0], pair => int.Parse(pair[1]))
-            : new Dictionary<string, int>();
-
-        internal static void Reload() => values = null;
+        // What the file holds, read again when the data folder changes.
+        static Dictionary<string, int> Values
+        {
+            get
+            {
+                if (readFrom != FilePath)
+                {
+                    readFrom = FilePath;
+                    values = File.Exists(FilePath)
+                        ? File.ReadLines(FilePath).Select(line => line.Split('=')).ToDictionary(pair => pair[0], pair => int.Parse(pair[1]))
+                        : new Dictionary<string, int>();
+                }
+                return values;
+            }
+        }
 
         public static int GetInt(string key) => Values.TryGetValue(key, out int value) ? value : 0;
 
