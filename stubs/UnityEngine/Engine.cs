@@ -19,7 +19,7 @@ namespace UnityEngine
         internal static double time => frames / 60.0;
 
         // The data folder: GAME_DATA, else a folder under the user's home.
-        public static string DataFolder
+        internal static string DataFolder
         {
             get
             {

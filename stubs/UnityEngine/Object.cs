@@ -35,7 +35,7 @@ namespace UnityEngine
 
         public static void Destroy(Object obj)
         {
-            if (!Alive(obj) || obj is Transform)
+            if (!Alive(obj))
                 return;
             if (obj is GameObject gameObject)
                 gameObject.Remove();
