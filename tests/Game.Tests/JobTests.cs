@@ -110,10 +110,7 @@ public class JobTests : SceneTest
     [Fact]
     public void BackToMenu_HidesTheFailedPanelAndSetsTheScoreToZero()
     {
-        Start().ClickPlay();
-        Solve();
-        Engine.Run(12f);
-        Lose();
+        ScoreOneThenLose();
         Game.BackToMenu();
         Assert.False(Game.FailedPanel.activeSelf);
         Assert.Equal((0, "0"), (Game.Score, Game.ScoreText.text));
@@ -123,10 +120,7 @@ public class JobTests : SceneTest
     [Fact]
     public void SecondChance_AFinishedAdStartsANewRoundThatKeepsTheScore()
     {
-        Start().ClickPlay();
-        Solve();
-        Engine.Run(12f);
-        Lose();
+        ScoreOneThenLose();
         Game.SecondChance();
         Assert.False(Game.FailedPanel.activeSelf);
         Assert.Single(Words());

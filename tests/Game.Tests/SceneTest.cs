@@ -44,6 +44,15 @@ public abstract class SceneTest : IDisposable
             Game.ClickOnButtonLetter(Code(letter));
     }
 
+    // A round that scores one word and loses on the next.
+    protected void ScoreOneThenLose()
+    {
+        Start().ClickPlay();
+        Solve();
+        Engine.Run(12f);
+        Lose();
+    }
+
     protected bool[] Chances() => new[] { Game.Shans1, Game.Shans2, Game.Shans3, Game.Shans4, Game.Shans5 }.Select(chance => chance.activeSelf).ToArray();
 
     protected static string Sprite(Image image) => image.sprite.name;
