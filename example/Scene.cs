@@ -101,14 +101,11 @@ public class Scene
     // The shop icons of one colour, blank until bought.
     static Image[] Shop(string colour, Game game) => Enumerable.Range(0, 26).Select(k => AddImage(colour + (char)('a' + k), game.SkinsPanel.transform, true, game.DefaultSprite)).ToArray();
 
+    // What is on the play canvas: the words and keys of the round, none outside a round.
+    public Transform[] OnCanvas() => Game.canvas ? Enumerable.Range(0, Game.canvas.transform.childCount).Select(k => Game.canvas.transform.GetChild(k)).ToArray() : new Transform[0];
+
     // True when a key for that letter is on the play canvas.
-    public bool HasKey(int letter)
-    {
-        if (!Game.canvas)
-            return false;
-        Transform canvas = Game.canvas.transform;
-        return Enumerable.Range(0, canvas.childCount).Any(k => canvas.GetChild(k).gameObject.name == Game.Letters[letter].name + "(Clone)");
-    }
+    public bool HasKey(int letter) => OnCanvas().Any(key => key.gameObject.name == Game.Letters[letter].name + "(Clone)");
 
     // Every object shown under the UI root: a Text's text, an Image's sprite, and where words and keys are.
     public string Screen()

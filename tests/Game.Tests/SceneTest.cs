@@ -21,11 +21,9 @@ public abstract class SceneTest : IDisposable
     // A start of the game, as the start does it; a second call is a restart.
     protected Game Start() => (Scene = Scene.Build()).Game;
 
-    protected Transform[] OnCanvas() => Enumerable.Range(0, Game.canvas.transform.childCount).Select(k => Game.canvas.transform.GetChild(k)).ToArray();
+    protected string[] Words() => Scene.OnCanvas().Select(t => t.GetComponent<Text>()).Where(text => text).Select(text => text.text).ToArray();
 
-    protected string[] Words() => OnCanvas().Select(t => t.GetComponent<Text>()).Where(text => text).Select(text => text.text).ToArray();
-
-    protected int Keys() => OnCanvas().Count(t => t.tag == "Pidar");
+    protected int Keys() => Scene.OnCanvas().Count(t => t.tag == "Pidar");
 
     protected static int Code(char letter) => letter - 'a';
 
