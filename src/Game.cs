@@ -1964,62 +1964,64 @@ public class Game : MonoBehaviour
     /// <summary>
     /// Moves all 16 slots of both rows every physics step: the left row moves by -0.025 and the
     /// right row by +0.025. Cleared slots point at Pidf or Pidf1, so those placeholders move too.
+    /// Slots that hold no key yet, before the first keys of a round or after a loss, are skipped.
     /// </summary>
     public void KeyUpdate() // Для постоянного движения левых и правых клавиш снизу... числа не трогать
     {
-        Key[1].transform.Translate(-0.025f, 0, 0);
-        Key1[1].transform.Translate(0.025f, 0, 0);
-        Key[2].transform.Translate(-0.025f, 0, 0);
-        Key1[2].transform.Translate(0.025f, 0, 0);
-        Key[3].transform.Translate(-0.025f, 0, 0);
-        Key1[3].transform.Translate(0.025f, 0, 0);
-        Key[4].transform.Translate(-0.025f, 0, 0);
-        Key1[4].transform.Translate(0.025f, 0, 0);
-        Key[5].transform.Translate(-0.025f, 0, 0);
-        Key1[5].transform.Translate(0.025f, 0, 0);
-        Key[6].transform.Translate(-0.025f, 0, 0);
-        Key1[6].transform.Translate(0.025f, 0, 0);
-        Key[7].transform.Translate(-0.025f, 0, 0);
-        Key1[7].transform.Translate(0.025f, 0, 0);
-        Key[8].transform.Translate(-0.025f, 0, 0);
-        Key1[8].transform.Translate(0.025f, 0, 0);
-        Key[9].transform.Translate(-0.025f, 0, 0);
-        Key1[9].transform.Translate(0.025f, 0, 0);
-        Key[10].transform.Translate(-0.025f, 0, 0);
-        Key1[10].transform.Translate(0.025f, 0, 0);
-        Key[11].transform.Translate(-0.025f, 0, 0);
-        Key1[11].transform.Translate(0.025f, 0, 0);
-        Key[12].transform.Translate(-0.025f, 0, 0);
-        Key1[12].transform.Translate(0.025f, 0, 0);
-        Key[13].transform.Translate(-0.025f, 0, 0);
-        Key1[13].transform.Translate(0.025f, 0, 0);
-        Key[14].transform.Translate(-0.025f, 0, 0);
-        Key1[14].transform.Translate(0.025f, 0, 0);
-        Key[15].transform.Translate(-0.025f, 0, 0);
-        Key1[15].transform.Translate(0.025f, 0, 0);
-        Key[16].transform.Translate(-0.025f, 0, 0);
-        Key1[16].transform.Translate(0.025f, 0, 0);
+        if (Key[1]) Key[1].transform.Translate(-0.025f, 0, 0);
+        if (Key1[1]) Key1[1].transform.Translate(0.025f, 0, 0);
+        if (Key[2]) Key[2].transform.Translate(-0.025f, 0, 0);
+        if (Key1[2]) Key1[2].transform.Translate(0.025f, 0, 0);
+        if (Key[3]) Key[3].transform.Translate(-0.025f, 0, 0);
+        if (Key1[3]) Key1[3].transform.Translate(0.025f, 0, 0);
+        if (Key[4]) Key[4].transform.Translate(-0.025f, 0, 0);
+        if (Key1[4]) Key1[4].transform.Translate(0.025f, 0, 0);
+        if (Key[5]) Key[5].transform.Translate(-0.025f, 0, 0);
+        if (Key1[5]) Key1[5].transform.Translate(0.025f, 0, 0);
+        if (Key[6]) Key[6].transform.Translate(-0.025f, 0, 0);
+        if (Key1[6]) Key1[6].transform.Translate(0.025f, 0, 0);
+        if (Key[7]) Key[7].transform.Translate(-0.025f, 0, 0);
+        if (Key1[7]) Key1[7].transform.Translate(0.025f, 0, 0);
+        if (Key[8]) Key[8].transform.Translate(-0.025f, 0, 0);
+        if (Key1[8]) Key1[8].transform.Translate(0.025f, 0, 0);
+        if (Key[9]) Key[9].transform.Translate(-0.025f, 0, 0);
+        if (Key1[9]) Key1[9].transform.Translate(0.025f, 0, 0);
+        if (Key[10]) Key[10].transform.Translate(-0.025f, 0, 0);
+        if (Key1[10]) Key1[10].transform.Translate(0.025f, 0, 0);
+        if (Key[11]) Key[11].transform.Translate(-0.025f, 0, 0);
+        if (Key1[11]) Key1[11].transform.Translate(0.025f, 0, 0);
+        if (Key[12]) Key[12].transform.Translate(-0.025f, 0, 0);
+        if (Key1[12]) Key1[12].transform.Translate(0.025f, 0, 0);
+        if (Key[13]) Key[13].transform.Translate(-0.025f, 0, 0);
+        if (Key1[13]) Key1[13].transform.Translate(0.025f, 0, 0);
+        if (Key[14]) Key[14].transform.Translate(-0.025f, 0, 0);
+        if (Key1[14]) Key1[14].transform.Translate(0.025f, 0, 0);
+        if (Key[15]) Key[15].transform.Translate(-0.025f, 0, 0);
+        if (Key1[15]) Key1[15].transform.Translate(0.025f, 0, 0);
+        if (Key[16]) Key[16].transform.Translate(-0.025f, 0, 0);
+        if (Key1[16]) Key1[16].transform.Translate(0.025f, 0, 0);
     }
 
     /// <summary>
     /// Moves the 14 most recently spawned words down by 0.005 each frame, starting from slot i-1.
+    /// Slots below 0, empty slots and solved words are skipped.
     /// </summary>
     public void TextUpdate() // Для постоянного падения английского текста сверху... числа не трогать
     {
-        Text1[i - 1].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 2].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 3].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 4].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 5].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 6].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 7].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 8].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 9].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 10].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 11].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 12].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 13].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
-        Text1[i - 14].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 1 && Text1[i - 1]) Text1[i - 1].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 2 && Text1[i - 2]) Text1[i - 2].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 3 && Text1[i - 3]) Text1[i - 3].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 4 && Text1[i - 4]) Text1[i - 4].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 5 && Text1[i - 5]) Text1[i - 5].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 6 && Text1[i - 6]) Text1[i - 6].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 7 && Text1[i - 7]) Text1[i - 7].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 8 && Text1[i - 8]) Text1[i - 8].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 9 && Text1[i - 9]) Text1[i - 9].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 10 && Text1[i - 10]) Text1[i - 10].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 11 && Text1[i - 11]) Text1[i - 11].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 12 && Text1[i - 12]) Text1[i - 12].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 13 && Text1[i - 13]) Text1[i - 13].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
+        if (i >= 14 && Text1[i - 14]) Text1[i - 14].transform.Translate(0, -0.005f, 0 * Time.deltaTime);
     }
 
     /// <summary>

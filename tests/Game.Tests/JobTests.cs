@@ -56,6 +56,7 @@ public class JobTests : SceneTest
         Assert.Matches("^[a-z]{6}$", Words()[1]);
         Assert.Equal(5f, Game.Text1[1].transform.position.y);
         Assert.Equal(5f - 0.005f * 720, Game.Text1[0].transform.position.y, 3);
+        Assert.DoesNotContain("TextUpdate", Log());
     }
 
     [Fact]
@@ -71,6 +72,7 @@ public class JobTests : SceneTest
         Assert.True(firstLeft == null && firstRight == null);
         Assert.Same(Game.Pidf, Game.Key[1]);
         Assert.Same(Game.Pidf1, Game.Key1[1]);
+        Assert.DoesNotContain("KeyUpdate", Log());
     }
 
     [Fact]
@@ -105,6 +107,8 @@ public class JobTests : SceneTest
         Assert.Null(GameObject.FindGameObjectWithTag("Pidar"));
         Assert.True(Game.FailedPanel.activeSelf);
         Assert.All(Chances(), Assert.False);
+        Engine.Run(1f);
+        Assert.Equal("", Log());
     }
 
     [Fact]

@@ -54,4 +54,7 @@ public abstract class SceneTest : IDisposable
     protected bool[] Chances() => new[] { Game.Shans1, Game.Shans2, Game.Shans3, Game.Shans4, Game.Shans5 }.Select(chance => chance.activeSelf).ToArray();
 
     protected static string Sprite(Image image) => image.sprite.name;
+
+    // What the loop has thrown so far, from Player.log.
+    protected string Log() => File.Exists(Path.Combine(data, "Player.log")) ? File.ReadAllText(Path.Combine(data, "Player.log")) : "";
 }
