@@ -1880,10 +1880,14 @@ public class Game : MonoBehaviour
     /// <summary>
     /// Handles a tap on letter code Hui, 0..25. A letter that appears in several unguessed
     /// positions fills all of them in one tap, so "aabcde" needs only five distinct taps. A letter
-    /// that matches no unguessed position costs a chance.
+    /// that matches no unguessed position costs a chance. While every spawned word is solved, a tap
+    /// does nothing.
     /// </summary>
     public void ClickOnButtonLetter(int Hui) // при нажатиии кнопки английской буквы снизу....
     {
+        if (IconHui >= indexWord)
+            return;
+
         // Если клавиша соответствует одной из ещё не угаданных букв слова
         if (Hui == Word1[IconHui] && pidar1 == false || (Hui == Word2[IconHui] && pidar2 == false || (Hui == Word3[IconHui] && pidar3 == false || (Hui == Word4[IconHui] && pidar4 == false || (Hui == Word5[IconHui] && pidar5 == false || Hui == Word6[IconHui] && pidar6 == false)))))
         {

@@ -86,6 +86,7 @@ public class JobTests : SceneTest
         foreach (char letter in "bmh")
             Game.ClickOnButtonLetter(Code(letter));
         Assert.Empty(Words());
+        Game.ClickOnButtonLetter(Code('a')); // no word is left to guess
         Assert.Equal((1, 1, "1", "1"), (Game.Score, Game.StarScore, Game.ScoreText.text, Game.StarScoreText.text));
         Assert.All(Game.IconLetter, icon => Assert.Equal("blank", Sprite(icon)));
         Assert.All(Chances(), Assert.True);
