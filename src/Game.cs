@@ -1192,10 +1192,9 @@ public class Game : MonoBehaviour
     {
         Destroy(GameObject.FindGameObjectWithTag("Pidar")); // Уничтожение объектов с тегом Pidar
 
-        // FindGameObjectWithTag returns a single object, so it is called repeatedly to clear up to
-        // about 100 tagged objects.
-        for (int attempt = 1; attempt <= 100; attempt++)
-            Destroy(GameObject.FindGameObjectWithTag("Pidar"));
+        // Destroy takes effect only at the end of the frame, so all tagged objects are found at once.
+        foreach (GameObject tagged in GameObject.FindGameObjectsWithTag("Pidar"))
+            Destroy(tagged);
 
         Destroy(GameObject.FindGameObjectWithTag("Pidar"));
 

@@ -96,6 +96,8 @@ namespace UnityEngine
             return null;
         }
 
+        public static GameObject[] FindGameObjectsWithTag(string tag) => Engine.objects.FindAll(gameObject => gameObject.tagName == tag && gameObject.activeInHierarchy).ToArray();
+
         void Attach(Component component)
         {
             component.owner = this;
