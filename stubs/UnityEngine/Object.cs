@@ -1,6 +1,7 @@
 // A stand-in for the Unity engine's objects, written from how Game.cs and the start use them: not the engine.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -88,13 +89,7 @@ namespace UnityEngine
             return component;
         }
 
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            foreach (GameObject gameObject in Engine.objects)
-                if (gameObject.tagName == tag && gameObject.activeInHierarchy)
-                    return gameObject;
-            return null;
-        }
+        public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
 
         public static GameObject[] FindGameObjectsWithTag(string tag) => Engine.objects.FindAll(gameObject => gameObject.tagName == tag && gameObject.activeInHierarchy).ToArray();
 

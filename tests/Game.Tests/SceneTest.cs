@@ -56,5 +56,9 @@ public abstract class SceneTest : IDisposable
     protected static string Sprite(Image image) => image.sprite.name;
 
     // What the loop has thrown so far, from Player.log.
-    protected string Log() => File.Exists(Path.Combine(data, "Player.log")) ? File.ReadAllText(Path.Combine(data, "Player.log")) : "";
+    protected string Log()
+    {
+        string log = Path.Combine(data, "Player.log");
+        return File.Exists(log) ? File.ReadAllText(log) : "";
+    }
 }
