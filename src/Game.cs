@@ -93,13 +93,13 @@ public class Game : MonoBehaviour
     int indexWord; // Переменная английского слова (отвечает за присваивания каждому слову свои ячейки массива)
     int Keyn; // Переменная для клавиш снизу
     int IconHui; // Переменная для результата угадывания слова
-    int pidar; // Переменная для условия победы
-    bool pidar1; // Переменная для условия победы
-    bool pidar2; // Переменная для условия победы
-    bool pidar3; // Переменная для условия победы
-    bool pidar4; // Переменная для условия победы
-    bool pidar5; // Переменная для условия победы
-    bool pidar6; // Переменная для условия победы
+    int guessedCount; // Переменная для условия победы
+    bool guessed1; // Переменная для условия победы
+    bool guessed2; // Переменная для условия победы
+    bool guessed3; // Переменная для условия победы
+    bool guessed4; // Переменная для условия победы
+    bool guessed5; // Переменная для условия победы
+    bool guessed6; // Переменная для условия победы
     int Shans; // Переменная для Шанса
 
     /// <summary>
@@ -1131,13 +1131,13 @@ public class Game : MonoBehaviour
         IconLetter[4].sprite = DefaultSprite;
         IconLetter[5].sprite = DefaultSprite;
         IconHui += 1;
-        pidar = 0;
-        pidar1 = false;
-        pidar2 = false;
-        pidar3 = false;
-        pidar4 = false;
-        pidar5 = false;
-        pidar6 = false;
+        guessedCount = 0;
+        guessed1 = false;
+        guessed2 = false;
+        guessed3 = false;
+        guessed4 = false;
+        guessed5 = false;
+        guessed6 = false;
 
         // Fresh letter tables mean the next round never reads words from this round.
         RandomzWorld = new int[6];
@@ -1603,22 +1603,22 @@ public class Game : MonoBehaviour
 
             // Takes the first unguessed position of the current word, counting from the start. If
             // all six are guessed, rand keeps the last random value.
-            if (!pidar1)
+            if (!guessed1)
                 rand = Word1[IconHui];
 
-            else if (!pidar2)
+            else if (!guessed2)
                 rand = Word2[IconHui];
 
-            else if (!pidar3)
+            else if (!guessed3)
                 rand = Word3[IconHui];
 
-            else if (!pidar4)
+            else if (!guessed4)
                 rand = Word4[IconHui];
 
-            else if (!pidar5)
+            else if (!guessed5)
                 rand = Word5[IconHui];
 
-            else if (!pidar6)
+            else if (!guessed6)
                 rand = Word6[IconHui];
 
             Key[n] = Instantiate(Letters[rand], SpawnKeyDawn.transform.position, Quaternion.identity);
@@ -1703,22 +1703,22 @@ public class Game : MonoBehaviour
 
             // Searches from the end of the word, so while two or more letters are unguessed the
             // two rows offer different needed letters.
-            if (!pidar6)
+            if (!guessed6)
                 rand = Word6[IconHui];
 
-            else if (!pidar5)
+            else if (!guessed5)
                 rand = Word5[IconHui];
 
-            else if (!pidar4)
+            else if (!guessed4)
                 rand = Word4[IconHui];
 
-            else if (!pidar3)
+            else if (!guessed3)
                 rand = Word3[IconHui];
 
-            else if (!pidar2)
+            else if (!guessed2)
                 rand = Word2[IconHui];
 
-            else if (!pidar1)
+            else if (!guessed1)
                 rand = Word1[IconHui];
 
             Key1[f] = Instantiate(Letters[rand], SpawnKeyDawn.transform.position, Quaternion.identity);
@@ -1888,50 +1888,50 @@ public class Game : MonoBehaviour
             return;
 
         // Если клавиша соответствует одной из ещё не угаданных букв слова
-        if (Hui == Word1[IconHui] && pidar1 == false || (Hui == Word2[IconHui] && pidar2 == false || (Hui == Word3[IconHui] && pidar3 == false || (Hui == Word4[IconHui] && pidar4 == false || (Hui == Word5[IconHui] && pidar5 == false || Hui == Word6[IconHui] && pidar6 == false)))))
+        if (Hui == Word1[IconHui] && guessed1 == false || (Hui == Word2[IconHui] && guessed2 == false || (Hui == Word3[IconHui] && guessed3 == false || (Hui == Word4[IconHui] && guessed4 == false || (Hui == Word5[IconHui] && guessed5 == false || Hui == Word6[IconHui] && guessed6 == false)))))
         {
             //... то проверяется какая буква приходит (по нажатию) 
             // result: смена спрайта, + услрвие победы
-            if (Hui == Word1[IconHui] && pidar1 == false)
+            if (Hui == Word1[IconHui] && guessed1 == false)
             {
                 IconLetter[0].sprite = LettersSprite[Hui];
-                pidar += 1;
-                pidar1 = true;
+                guessedCount += 1;
+                guessed1 = true;
             }
 
-            if (Hui == Word2[IconHui] && pidar2 == false)
+            if (Hui == Word2[IconHui] && guessed2 == false)
             {
                 IconLetter[1].sprite = LettersSprite[Hui];
-                pidar += 1;
-                pidar2 = true;
+                guessedCount += 1;
+                guessed2 = true;
             }
 
-            if (Hui == Word3[IconHui] && pidar3 == false)
+            if (Hui == Word3[IconHui] && guessed3 == false)
             {
                 IconLetter[2].sprite = LettersSprite[Hui];
-                pidar += 1;
-                pidar3 = true;
+                guessedCount += 1;
+                guessed3 = true;
             }
 
-            if (Hui == Word4[IconHui] && pidar4 == false)
+            if (Hui == Word4[IconHui] && guessed4 == false)
             {
                 IconLetter[3].sprite = LettersSprite[Hui];
-                pidar += 1;
-                pidar4 = true;
+                guessedCount += 1;
+                guessed4 = true;
             }
 
-            if (Hui == Word5[IconHui] && pidar5 == false)
+            if (Hui == Word5[IconHui] && guessed5 == false)
             {
                 IconLetter[4].sprite = LettersSprite[Hui];
-                pidar += 1;
-                pidar5 = true;
+                guessedCount += 1;
+                guessed5 = true;
             }
 
-            if (Hui == Word6[IconHui] && pidar6 == false)
+            if (Hui == Word6[IconHui] && guessed6 == false)
             {
                 IconLetter[5].sprite = LettersSprite[Hui];
-                pidar += 1;
-                pidar6 = true;
+                guessedCount += 1;
+                guessed6 = true;
             }
         }
         else
@@ -1939,7 +1939,7 @@ public class Game : MonoBehaviour
 
         // All six positions filled: the word's text is removed, one point and one star are added,
         // and guessing moves on to the next spawned word.
-        if (pidar == 6) // Если 6 букв угадано, полная победа
+        if (guessedCount == 6) // Если 6 букв угадано, полная победа
         {
             Destroy(Text1[IconHui]);
             Score += 1;
@@ -1948,13 +1948,13 @@ public class Game : MonoBehaviour
             StarScoreText.text = "" + StarScore;
             StarScoreText2.text = "" + StarScore;
             IconHui += 1;
-            pidar = 0; // Обновление всех переменных угадывания для следующего слова
-            pidar1 = false;
-            pidar2 = false;
-            pidar3 = false;
-            pidar4 = false;
-            pidar5 = false;
-            pidar6 = false;
+            guessedCount = 0; // Обновление всех переменных угадывания для следующего слова
+            guessed1 = false;
+            guessed2 = false;
+            guessed3 = false;
+            guessed4 = false;
+            guessed5 = false;
+            guessed6 = false;
             IconLetter[0].sprite = DefaultSprite;
             IconLetter[1].sprite = DefaultSprite;
             IconLetter[2].sprite = DefaultSprite;
