@@ -92,7 +92,7 @@ public class Game : MonoBehaviour
     public GameObject Pidf2; // Чистка клавиши снизу (12,6 клавиши)
     int indexWord; // Переменная английского слова (отвечает за присваивания каждому слову свои ячейки массива)
     int Keyn; // Переменная для клавиш снизу
-    int IconHui; // Переменная для результата угадывания слова
+    int currentWord; // Переменная для результата угадывания слова
     int guessedCount; // Переменная для условия победы
     bool guessed1; // Переменная для условия победы
     bool guessed2; // Переменная для условия победы
@@ -1130,7 +1130,7 @@ public class Game : MonoBehaviour
         IconLetter[3].sprite = DefaultSprite;
         IconLetter[4].sprite = DefaultSprite;
         IconLetter[5].sprite = DefaultSprite;
-        IconHui += 1;
+        currentWord += 1;
         guessedCount = 0;
         guessed1 = false;
         guessed2 = false;
@@ -1148,9 +1148,9 @@ public class Game : MonoBehaviour
         Word5 = new int[1000];
         Word6 = new int[1000];
 
-        // Setting IconHui to 0 overrides the increment above, so the next round starts checking
+        // Setting currentWord to 0 overrides the increment above, so the next round starts checking
         // guesses from word 0, in step with indexWord and the Text1 slot counter i.
-        IconHui = 0;
+        currentWord = 0;
         indexWord = 0;
         i = 0;
         Text1 = new Text[1000];
@@ -1284,7 +1284,7 @@ public class Game : MonoBehaviour
             RandomzWorld6Code(i - 1);
 
             // Word tables are indexed by spawn order (indexWord), while guesses read them by
-            // IconHui. Word n on screen is checked against entry n.
+            // currentWord. Word n on screen is checked against entry n.
             Word1[indexWord] = RandomzWorld[0];
             Word2[indexWord] = RandomzWorld[1];
             Word3[indexWord] = RandomzWorld[2];
@@ -1604,22 +1604,22 @@ public class Game : MonoBehaviour
             // Takes the first unguessed position of the current word, counting from the start. If
             // all six are guessed, rand keeps the last random value.
             if (!guessed1)
-                rand = Word1[IconHui];
+                rand = Word1[currentWord];
 
             else if (!guessed2)
-                rand = Word2[IconHui];
+                rand = Word2[currentWord];
 
             else if (!guessed3)
-                rand = Word3[IconHui];
+                rand = Word3[currentWord];
 
             else if (!guessed4)
-                rand = Word4[IconHui];
+                rand = Word4[currentWord];
 
             else if (!guessed5)
-                rand = Word5[IconHui];
+                rand = Word5[currentWord];
 
             else if (!guessed6)
-                rand = Word6[IconHui];
+                rand = Word6[currentWord];
 
             Key[n] = Instantiate(Letters[rand], SpawnKeyDawn.transform.position, Quaternion.identity);
             ClearKey(n);
@@ -1704,22 +1704,22 @@ public class Game : MonoBehaviour
             // Searches from the end of the word, so while two or more letters are unguessed the
             // two rows offer different needed letters.
             if (!guessed6)
-                rand = Word6[IconHui];
+                rand = Word6[currentWord];
 
             else if (!guessed5)
-                rand = Word5[IconHui];
+                rand = Word5[currentWord];
 
             else if (!guessed4)
-                rand = Word4[IconHui];
+                rand = Word4[currentWord];
 
             else if (!guessed3)
-                rand = Word3[IconHui];
+                rand = Word3[currentWord];
 
             else if (!guessed2)
-                rand = Word2[IconHui];
+                rand = Word2[currentWord];
 
             else if (!guessed1)
-                rand = Word1[IconHui];
+                rand = Word1[currentWord];
 
             Key1[f] = Instantiate(Letters[rand], SpawnKeyDawn.transform.position, Quaternion.identity);
             ClearKey1(f);
@@ -1877,59 +1877,59 @@ public class Game : MonoBehaviour
     }
 
     /// <summary>
-    /// Handles a tap on letter code Hui, 0..25. A letter that appears in several unguessed
+    /// Handles a tap on a letter code, 0..25. A letter that appears in several unguessed
     /// positions fills all of them in one tap, so "aabcde" needs only five distinct taps. A letter
     /// that matches no unguessed position costs a chance. While every spawned word is solved, a tap
     /// does nothing.
     /// </summary>
-    public void ClickOnButtonLetter(int Hui) // при нажатиии кнопки английской буквы снизу....
+    public void ClickOnButtonLetter(int letter) // при нажатиии кнопки английской буквы снизу....
     {
-        if (IconHui >= indexWord)
+        if (currentWord >= indexWord)
             return;
 
         // Если клавиша соответствует одной из ещё не угаданных букв слова
-        if (Hui == Word1[IconHui] && guessed1 == false || (Hui == Word2[IconHui] && guessed2 == false || (Hui == Word3[IconHui] && guessed3 == false || (Hui == Word4[IconHui] && guessed4 == false || (Hui == Word5[IconHui] && guessed5 == false || Hui == Word6[IconHui] && guessed6 == false)))))
+        if (letter == Word1[currentWord] && guessed1 == false || (letter == Word2[currentWord] && guessed2 == false || (letter == Word3[currentWord] && guessed3 == false || (letter == Word4[currentWord] && guessed4 == false || (letter == Word5[currentWord] && guessed5 == false || letter == Word6[currentWord] && guessed6 == false)))))
         {
             //... то проверяется какая буква приходит (по нажатию) 
             // result: смена спрайта, + услрвие победы
-            if (Hui == Word1[IconHui] && guessed1 == false)
+            if (letter == Word1[currentWord] && guessed1 == false)
             {
-                IconLetter[0].sprite = LettersSprite[Hui];
+                IconLetter[0].sprite = LettersSprite[letter];
                 guessedCount += 1;
                 guessed1 = true;
             }
 
-            if (Hui == Word2[IconHui] && guessed2 == false)
+            if (letter == Word2[currentWord] && guessed2 == false)
             {
-                IconLetter[1].sprite = LettersSprite[Hui];
+                IconLetter[1].sprite = LettersSprite[letter];
                 guessedCount += 1;
                 guessed2 = true;
             }
 
-            if (Hui == Word3[IconHui] && guessed3 == false)
+            if (letter == Word3[currentWord] && guessed3 == false)
             {
-                IconLetter[2].sprite = LettersSprite[Hui];
+                IconLetter[2].sprite = LettersSprite[letter];
                 guessedCount += 1;
                 guessed3 = true;
             }
 
-            if (Hui == Word4[IconHui] && guessed4 == false)
+            if (letter == Word4[currentWord] && guessed4 == false)
             {
-                IconLetter[3].sprite = LettersSprite[Hui];
+                IconLetter[3].sprite = LettersSprite[letter];
                 guessedCount += 1;
                 guessed4 = true;
             }
 
-            if (Hui == Word5[IconHui] && guessed5 == false)
+            if (letter == Word5[currentWord] && guessed5 == false)
             {
-                IconLetter[4].sprite = LettersSprite[Hui];
+                IconLetter[4].sprite = LettersSprite[letter];
                 guessedCount += 1;
                 guessed5 = true;
             }
 
-            if (Hui == Word6[IconHui] && guessed6 == false)
+            if (letter == Word6[currentWord] && guessed6 == false)
             {
-                IconLetter[5].sprite = LettersSprite[Hui];
+                IconLetter[5].sprite = LettersSprite[letter];
                 guessedCount += 1;
                 guessed6 = true;
             }
@@ -1941,13 +1941,13 @@ public class Game : MonoBehaviour
         // and guessing moves on to the next spawned word.
         if (guessedCount == 6) // Если 6 букв угадано, полная победа
         {
-            Destroy(Text1[IconHui]);
+            Destroy(Text1[currentWord]);
             Score += 1;
             ScoreText.text = "" + Score;
             StarScore += 1;
             StarScoreText.text = "" + StarScore;
             StarScoreText2.text = "" + StarScore;
-            IconHui += 1;
+            currentWord += 1;
             guessedCount = 0; // Обновление всех переменных угадывания для следующего слова
             guessed1 = false;
             guessed2 = false;
