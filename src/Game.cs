@@ -1741,109 +1741,109 @@ public class Game : MonoBehaviour
 
     // Для каждой кнопки скина разные функции (если хватает звёзд)  (5, 20, 50, 200) Работает через активацию выбранного скина и его сохранения
 
-    public void ClickOnSkinsLetterGreen(int HuiSkinsGreen) // Выбор конкретного Зеленого скина
+    public void ClickOnSkinsLetterGreen(int letter) // Выбор конкретного Зеленого скина
     {
         // A green skin costs 5 stars. Without enough stars the click does nothing.
         if (StarScore >= 5)
         {
             StarScore = StarScore - 5;
-            IconGreenLetter[HuiSkinsGreen].sprite = LettersGreenSprite[HuiSkinsGreen];
-            Image letterImage = Letters[HuiSkinsGreen].GetComponent<Image>();
-            letterImage.sprite = LettersGreenSprite[HuiSkinsGreen]; //Сам скин на поле
-            LettersSprite[HuiSkinsGreen] = LettersGreenSprite[HuiSkinsGreen]; // Приминение выбранного скина к результату угаданной буквы
+            IconGreenLetter[letter].sprite = LettersGreenSprite[letter];
+            Image letterImage = Letters[letter].GetComponent<Image>();
+            letterImage.sprite = LettersGreenSprite[letter]; //Сам скин на поле
+            LettersSprite[letter] = LettersGreenSprite[letter]; // Приминение выбранного скина к результату угаданной буквы
             // Selecting a colour sets it to 2 and drops any other colour selected for this letter
             // from 2 to 1. That keeps at most one selected skin per letter, and the bought state
             // is kept.
-            GreenSkins[HuiSkinsGreen] = 2; // Включить сохранения (Обязательно у всех включать сохранения)
+            GreenSkins[letter] = 2; // Включить сохранения (Обязательно у всех включать сохранения)
             
             // Выключить все другие сохранения если буква конкретного спрайта приравнена к 2 ( при нажатии выключает все другие сохранения с 2 на 1 чтобы не было 2 сохранения сразу на разных скинах но с одинаковой буквой)
             
-            if (RedSkins[HuiSkinsGreen] == 2)
-                RedSkins[HuiSkinsGreen] = 1;
+            if (RedSkins[letter] == 2)
+                RedSkins[letter] = 1;
 
-            if (BlueSkins[HuiSkinsGreen] == 2)
-                BlueSkins[HuiSkinsGreen] = 1;
+            if (BlueSkins[letter] == 2)
+                BlueSkins[letter] = 1;
 
-            if (GoldSkins[HuiSkinsGreen] == 2)
-                GoldSkins[HuiSkinsGreen] = 1;
+            if (GoldSkins[letter] == 2)
+                GoldSkins[letter] = 1;
         }
     }
 
-    public void ClickOnSkinsLetterRed(int HuiSkinsRed) // Выбор конкретного Красного скина
+    public void ClickOnSkinsLetterRed(int letter) // Выбор конкретного Красного скина
     {
         // A red skin costs 20 stars.
         if (StarScore >= 20)
         {
             StarScore = StarScore - 20;
-            IconRedLetter[HuiSkinsRed].sprite = LettersRedSprite[HuiSkinsRed];
-            Image letterImage = Letters[HuiSkinsRed].GetComponent<Image>();
-            letterImage.sprite = LettersRedSprite[HuiSkinsRed]; //Сам скин на поле
-            LettersSprite[HuiSkinsRed] = LettersRedSprite[HuiSkinsRed]; // Приминение выбранного скина к результату угаданной буквы
+            IconRedLetter[letter].sprite = LettersRedSprite[letter];
+            Image letterImage = Letters[letter].GetComponent<Image>();
+            letterImage.sprite = LettersRedSprite[letter]; //Сам скин на поле
+            LettersSprite[letter] = LettersRedSprite[letter]; // Приминение выбранного скина к результату угаданной буквы
             
             // Выключить все другие сохранения если буква конкретного спрайта приравнена к 2 ( при нажатии выключает все другие сохранения с 2 на 1 чтобы не было 2 сохранения сразу на разных скинах но с одинаковой буквой)
             
-            if (GreenSkins[HuiSkinsRed] == 2)
-                GreenSkins[HuiSkinsRed] = 1;
+            if (GreenSkins[letter] == 2)
+                GreenSkins[letter] = 1;
 
-            RedSkins[HuiSkinsRed] = 2; // Включить сохранения (Обязательно у всех включать сохранения)
+            RedSkins[letter] = 2; // Включить сохранения (Обязательно у всех включать сохранения)
 
-            if (BlueSkins[HuiSkinsRed] == 2)
-                BlueSkins[HuiSkinsRed] = 1;
+            if (BlueSkins[letter] == 2)
+                BlueSkins[letter] = 1;
 
-            if (GoldSkins[HuiSkinsRed] == 2)
-                GoldSkins[HuiSkinsRed] = 1;
+            if (GoldSkins[letter] == 2)
+                GoldSkins[letter] = 1;
         }
     }
 
-    public void ClickOnSkinsLetterBlue(int HuiSkinsBlue) // Выбор конкретного Синего скина
+    public void ClickOnSkinsLetterBlue(int letter) // Выбор конкретного Синего скина
     {
         // A blue skin costs 50 stars.
         if (StarScore >= 50)
         {
             StarScore = StarScore - 50;
-            IconBlueLetter[HuiSkinsBlue].sprite = LettersBlueSprite[HuiSkinsBlue];
-            Image letterImage = Letters[HuiSkinsBlue].GetComponent<Image>();
-            letterImage.sprite = LettersBlueSprite[HuiSkinsBlue]; //Сам скин на поле
-            LettersSprite[HuiSkinsBlue] = LettersBlueSprite[HuiSkinsBlue]; // Приминение выбранного скина к результату угаданной буквы
+            IconBlueLetter[letter].sprite = LettersBlueSprite[letter];
+            Image letterImage = Letters[letter].GetComponent<Image>();
+            letterImage.sprite = LettersBlueSprite[letter]; //Сам скин на поле
+            LettersSprite[letter] = LettersBlueSprite[letter]; // Приминение выбранного скина к результату угаданной буквы
             
             // Выключить все другие сохранения если буква конкретного спрайта приравнена к 2 ( при нажатии выключает все другие сохранения с 2 на 1 чтобы не было 2 сохранения сразу на разных скинах но с одинаковой буквой)
             
-            if (GreenSkins[HuiSkinsBlue] == 2)
-                GreenSkins[HuiSkinsBlue] = 1;
+            if (GreenSkins[letter] == 2)
+                GreenSkins[letter] = 1;
 
-            if (RedSkins[HuiSkinsBlue] == 2)
-                RedSkins[HuiSkinsBlue] = 1;
+            if (RedSkins[letter] == 2)
+                RedSkins[letter] = 1;
 
-            BlueSkins[HuiSkinsBlue] = 2; // Включить сохранения (Обязательно у всех включать сохранения)
+            BlueSkins[letter] = 2; // Включить сохранения (Обязательно у всех включать сохранения)
 
-            if (GoldSkins[HuiSkinsBlue] == 2)
-                GoldSkins[HuiSkinsBlue] = 1;
+            if (GoldSkins[letter] == 2)
+                GoldSkins[letter] = 1;
         }
     }
 
-    public void ClickOnSkinsLetterGold(int HuiSkinsGold) // Выбор конкретного Золотого скина
+    public void ClickOnSkinsLetterGold(int letter) // Выбор конкретного Золотого скина
     {
         // A gold skin costs 200 stars.
         if (StarScore >= 200)
         {
             StarScore = StarScore - 200;
-            IconGoldLetter[HuiSkinsGold].sprite = LettersGoldSprite[HuiSkinsGold];
-            Image letterImage = Letters[HuiSkinsGold].GetComponent<Image>();
-            letterImage.sprite = LettersGoldSprite[HuiSkinsGold]; //Сам скин на поле
-            LettersSprite[HuiSkinsGold] = LettersGoldSprite[HuiSkinsGold]; // Приминение выбранного скина к результату угаданной буквы
+            IconGoldLetter[letter].sprite = LettersGoldSprite[letter];
+            Image letterImage = Letters[letter].GetComponent<Image>();
+            letterImage.sprite = LettersGoldSprite[letter]; //Сам скин на поле
+            LettersSprite[letter] = LettersGoldSprite[letter]; // Приминение выбранного скина к результату угаданной буквы
             
             // Выключить все другие сохранения если буква конкретного спрайта приравнена к 2 ( при нажатии выключает все другие сохранения с 2 на 1 чтобы не было 2 сохранения сразу на разных скинах но с одинаковой буквой)
             
-            if (GreenSkins[HuiSkinsGold] == 2)
-                GreenSkins[HuiSkinsGold] = 1;
+            if (GreenSkins[letter] == 2)
+                GreenSkins[letter] = 1;
 
-            if (RedSkins[HuiSkinsGold] == 2)
-                RedSkins[HuiSkinsGold] = 1;
+            if (RedSkins[letter] == 2)
+                RedSkins[letter] = 1;
 
-            if (BlueSkins[HuiSkinsGold] == 2)
-                BlueSkins[HuiSkinsGold] = 1;
+            if (BlueSkins[letter] == 2)
+                BlueSkins[letter] = 1;
 
-            GoldSkins[HuiSkinsGold] = 2; // Включить сохранения (Обязательно у всех включать сохранения)
+            GoldSkins[letter] = 2; // Включить сохранения (Обязательно у всех включать сохранения)
         }
     }
 
