@@ -931,62 +931,62 @@ public class Game : MonoBehaviour
 
     /// <summary>
     /// Applies the green sprite to the key prefab and to the guessed-letter icon table, but only
-    /// when letter googleGreen is selected (state 2). Keys spawned later from Letters inherit the
+    /// when the letter is selected (state 2). Keys spawned later from Letters inherit the
     /// sprite.
     /// </summary>
-    void SavingGreen(int googleGreen) // Воссоздавание выбранных Зеленых спрайтов при нажатии переключения спрайтов
+    void SavingGreen(int letter) // Воссоздавание выбранных Зеленых спрайтов при нажатии переключения спрайтов
     {
-        if (GreenSkins[googleGreen] == 2)
+        if (GreenSkins[letter] == 2)
         {
-            Image letterImage = Letters[googleGreen].GetComponent<Image>();
-            letterImage.sprite = LettersGreenSprite[googleGreen];
-            LettersSprite[googleGreen] = LettersGreenSprite[googleGreen];
-            LettersSprite[googleGreen] = LettersGreenSprite[googleGreen];
+            Image letterImage = Letters[letter].GetComponent<Image>();
+            letterImage.sprite = LettersGreenSprite[letter];
+            LettersSprite[letter] = LettersGreenSprite[letter];
+            LettersSprite[letter] = LettersGreenSprite[letter];
         }
     }
 
     /// <summary>
-    /// Applies the red skin to letter googleRed when its state is 2. The second assignment
+    /// Applies the red skin to the letter when its state is 2. The second assignment
     /// overwrites the first, so LettersSprite ends up holding the red sprite.
     /// </summary>
-    void SavingRed(int googleRed) // Воссоздавание выбранных Красных спрайтов при нажатии переключения спрайтов
+    void SavingRed(int letter) // Воссоздавание выбранных Красных спрайтов при нажатии переключения спрайтов
     {
-        if (RedSkins[googleRed] == 2)
+        if (RedSkins[letter] == 2)
         {
-            Image letterImage = Letters[googleRed].GetComponent<Image>();
-            letterImage.sprite = LettersRedSprite[googleRed];
-            LettersSprite[googleRed] = LettersGreenSprite[googleRed];
-            LettersSprite[googleRed] = LettersRedSprite[googleRed];
+            Image letterImage = Letters[letter].GetComponent<Image>();
+            letterImage.sprite = LettersRedSprite[letter];
+            LettersSprite[letter] = LettersGreenSprite[letter];
+            LettersSprite[letter] = LettersRedSprite[letter];
         }
     }
 
     /// <summary>
-    /// Applies the blue skin to letter googleBlue when its state is 2. The last assignment decides,
+    /// Applies the blue skin to the letter when its state is 2. The last assignment decides,
     /// so LettersSprite ends up holding the blue sprite.
     /// </summary>
-    void SavingBlue(int googleBlue) // Воссоздавание выбранных Синих спрайтов при нажатии переключения спрайтов
+    void SavingBlue(int letter) // Воссоздавание выбранных Синих спрайтов при нажатии переключения спрайтов
     {
-        if (BlueSkins[googleBlue] == 2)
+        if (BlueSkins[letter] == 2)
         {
-            Image letterImage = Letters[googleBlue].GetComponent<Image>();
-            letterImage.sprite = LettersBlueSprite[googleBlue];
-            LettersSprite[googleBlue] = LettersGreenSprite[googleBlue];
-            LettersSprite[googleBlue] = LettersBlueSprite[googleBlue];
+            Image letterImage = Letters[letter].GetComponent<Image>();
+            letterImage.sprite = LettersBlueSprite[letter];
+            LettersSprite[letter] = LettersGreenSprite[letter];
+            LettersSprite[letter] = LettersBlueSprite[letter];
         }
     }
 
     /// <summary>
-    /// Applies the gold skin to letter googleGold when its state is 2. The last assignment decides,
+    /// Applies the gold skin to the letter when its state is 2. The last assignment decides,
     /// so LettersSprite ends up holding the gold sprite.
     /// </summary>
-    void SavingGold(int googleGold) // Воссоздавание выбранных Золотый спрайтов при нажатии переключения спрайтов
+    void SavingGold(int letter) // Воссоздавание выбранных Золотый спрайтов при нажатии переключения спрайтов
     {
-        if (GoldSkins[googleGold] == 2)
+        if (GoldSkins[letter] == 2)
         {
-            Image letterImage = Letters[googleGold].GetComponent<Image>();
-            letterImage.sprite = LettersGoldSprite[googleGold];
-            LettersSprite[googleGold] = LettersGreenSprite[googleGold];
-            LettersSprite[googleGold] = LettersGoldSprite[googleGold];
+            Image letterImage = Letters[letter].GetComponent<Image>();
+            letterImage.sprite = LettersGoldSprite[letter];
+            LettersSprite[letter] = LettersGreenSprite[letter];
+            LettersSprite[letter] = LettersGoldSprite[letter];
         }
     }
 
