@@ -938,54 +938,43 @@ public class Game : MonoBehaviour
     {
         if (GreenSkins[letter] == 2)
         {
-            Image letterImage = Letters[letter].GetComponent<Image>();
-            letterImage.sprite = LettersGreenSprite[letter];
-            LettersSprite[letter] = LettersGreenSprite[letter];
+            Letters[letter].GetComponent<Image>().sprite = LettersGreenSprite[letter];
             LettersSprite[letter] = LettersGreenSprite[letter];
         }
     }
 
     /// <summary>
-    /// Applies the red skin to the letter when its state is 2. The second assignment
-    /// overwrites the first, so LettersSprite ends up holding the red sprite.
+    /// Applies the red skin to the letter when its state is 2, in the same way.
     /// </summary>
     void SavingRed(int letter) // Воссоздавание выбранных Красных спрайтов при нажатии переключения спрайтов
     {
         if (RedSkins[letter] == 2)
         {
-            Image letterImage = Letters[letter].GetComponent<Image>();
-            letterImage.sprite = LettersRedSprite[letter];
-            LettersSprite[letter] = LettersGreenSprite[letter];
+            Letters[letter].GetComponent<Image>().sprite = LettersRedSprite[letter];
             LettersSprite[letter] = LettersRedSprite[letter];
         }
     }
 
     /// <summary>
-    /// Applies the blue skin to the letter when its state is 2. The last assignment decides,
-    /// so LettersSprite ends up holding the blue sprite.
+    /// Applies the blue skin to the letter when its state is 2, in the same way.
     /// </summary>
     void SavingBlue(int letter) // Воссоздавание выбранных Синих спрайтов при нажатии переключения спрайтов
     {
         if (BlueSkins[letter] == 2)
         {
-            Image letterImage = Letters[letter].GetComponent<Image>();
-            letterImage.sprite = LettersBlueSprite[letter];
-            LettersSprite[letter] = LettersGreenSprite[letter];
+            Letters[letter].GetComponent<Image>().sprite = LettersBlueSprite[letter];
             LettersSprite[letter] = LettersBlueSprite[letter];
         }
     }
 
     /// <summary>
-    /// Applies the gold skin to the letter when its state is 2. The last assignment decides,
-    /// so LettersSprite ends up holding the gold sprite.
+    /// Applies the gold skin to the letter when its state is 2, in the same way.
     /// </summary>
     void SavingGold(int letter) // Воссоздавание выбранных Золотый спрайтов при нажатии переключения спрайтов
     {
         if (GoldSkins[letter] == 2)
         {
-            Image letterImage = Letters[letter].GetComponent<Image>();
-            letterImage.sprite = LettersGoldSprite[letter];
-            LettersSprite[letter] = LettersGreenSprite[letter];
+            Letters[letter].GetComponent<Image>().sprite = LettersGoldSprite[letter];
             LettersSprite[letter] = LettersGoldSprite[letter];
         }
     }
@@ -1748,8 +1737,7 @@ public class Game : MonoBehaviour
         {
             StarScore = StarScore - 5;
             IconGreenLetter[letter].sprite = LettersGreenSprite[letter];
-            Image letterImage = Letters[letter].GetComponent<Image>();
-            letterImage.sprite = LettersGreenSprite[letter]; //Сам скин на поле
+            Letters[letter].GetComponent<Image>().sprite = LettersGreenSprite[letter]; //Сам скин на поле
             LettersSprite[letter] = LettersGreenSprite[letter]; // Приминение выбранного скина к результату угаданной буквы
             // Selecting a colour sets it to 2 and drops any other colour selected for this letter
             // from 2 to 1. That keeps at most one selected skin per letter, and the bought state
@@ -1776,8 +1764,7 @@ public class Game : MonoBehaviour
         {
             StarScore = StarScore - 20;
             IconRedLetter[letter].sprite = LettersRedSprite[letter];
-            Image letterImage = Letters[letter].GetComponent<Image>();
-            letterImage.sprite = LettersRedSprite[letter]; //Сам скин на поле
+            Letters[letter].GetComponent<Image>().sprite = LettersRedSprite[letter]; //Сам скин на поле
             LettersSprite[letter] = LettersRedSprite[letter]; // Приминение выбранного скина к результату угаданной буквы
             
             // Выключить все другие сохранения если буква конкретного спрайта приравнена к 2 ( при нажатии выключает все другие сохранения с 2 на 1 чтобы не было 2 сохранения сразу на разных скинах но с одинаковой буквой)
@@ -1802,8 +1789,7 @@ public class Game : MonoBehaviour
         {
             StarScore = StarScore - 50;
             IconBlueLetter[letter].sprite = LettersBlueSprite[letter];
-            Image letterImage = Letters[letter].GetComponent<Image>();
-            letterImage.sprite = LettersBlueSprite[letter]; //Сам скин на поле
+            Letters[letter].GetComponent<Image>().sprite = LettersBlueSprite[letter]; //Сам скин на поле
             LettersSprite[letter] = LettersBlueSprite[letter]; // Приминение выбранного скина к результату угаданной буквы
             
             // Выключить все другие сохранения если буква конкретного спрайта приравнена к 2 ( при нажатии выключает все другие сохранения с 2 на 1 чтобы не было 2 сохранения сразу на разных скинах но с одинаковой буквой)
@@ -1828,8 +1814,7 @@ public class Game : MonoBehaviour
         {
             StarScore = StarScore - 200;
             IconGoldLetter[letter].sprite = LettersGoldSprite[letter];
-            Image letterImage = Letters[letter].GetComponent<Image>();
-            letterImage.sprite = LettersGoldSprite[letter]; //Сам скин на поле
+            Letters[letter].GetComponent<Image>().sprite = LettersGoldSprite[letter]; //Сам скин на поле
             LettersSprite[letter] = LettersGoldSprite[letter]; // Приминение выбранного скина к результату угаданной буквы
             
             // Выключить все другие сохранения если буква конкретного спрайта приравнена к 2 ( при нажатии выключает все другие сохранения с 2 на 1 чтобы не было 2 сохранения сразу на разных скинах но с одинаковой буквой)
