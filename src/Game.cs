@@ -1231,12 +1231,12 @@ public class Game : MonoBehaviour
     }
 
     /// <summary>
-    /// Spawns one six-letter word every 12 seconds while Failed is true. The word's text goes into
+    /// Spawns one six-letter word every 12 seconds while playing is true. The word's text goes into
     /// ring slot i-1, and its letter codes go into position indexWord of Word1..Word6.
     /// </summary>
-    IEnumerator GamePlay(bool Failed) // Постоянные обновления английского текста сверху
+    IEnumerator GamePlay(bool playing) // Постоянные обновления английского текста сверху
     {
-        while (Failed)
+        while (playing)
         {
             // i runs 1..1000, so the slot i-1 is 0..999. After slot 999 it wraps to slot 0.
             if (i < 1000) // Для уничтожения максимальных писем в количестве 1000 штук
@@ -1244,7 +1244,7 @@ public class Game : MonoBehaviour
             else
                 i = 1;
 
-            if (Failed)
+            if (playing)
                 Text1[i - 1] = Instantiate(Text2, SpawnText.transform.position, Quaternion.identity); // Для создания текста
             
             Text1[i - 1].tag = "PidarText"; // Тэг для поиска конкретного текста (сейчас не использую, раньше использовал, сейчас оставил)
@@ -1532,10 +1532,10 @@ public class Game : MonoBehaviour
     /// Left row: in each 3-second cycle it spawns two random letters and then one letter from the
     /// current word. That guarantees a usable key appears at least every 3 seconds.
     /// </summary>
-    IEnumerator GamePlay2(bool Failed) // Функция по созданию левых клавиш снизу (правой части клавиатуры)
+    IEnumerator GamePlay2(bool playing) // Функция по созданию левых клавиш снизу (правой части клавиатуры)
     {
         n = 0;
-        while (Failed)
+        while (playing)
         {
             // n cycles 1..16. Slot 0 of Key is never used.
             if (n < 16)
@@ -1631,10 +1631,10 @@ public class Game : MonoBehaviour
     /// Right row: same three-step cycle as GamePlay2, in ring Key1 and in the band just above the
     /// left row.
     /// </summary>
-    IEnumerator GamePlay3(bool Failed) // Функция по созданию правых клавиш снизу (в левой части клавиатуры)
+    IEnumerator GamePlay3(bool playing) // Функция по созданию правых клавиш снизу (в левой части клавиатуры)
     {
         f = 0;
-        while (Failed)
+        while (playing)
         {
             if (f < 16)
                 f += 1;
