@@ -1024,7 +1024,7 @@ public class Game : MonoBehaviour
         ScoreText.gameObject.SetActive(true);
         ScoreRecordText.gameObject.SetActive(false);
 
-        canvas = (GameObject)Instantiate(canvas1, canvas1.transform.position, Quaternion.identity); // Создание canvas в префабе
+        canvas = Instantiate(canvas1, canvas1.transform.position, Quaternion.identity); // Создание canvas в префабе
         // Every spawned word and key is parented to this canvas, so destroying it on a loss
         // removes them all at once.
         canvas.transform.parent = canvas2.transform; // Связывание созданного предмета с уже имеющимся на сцене для правильной видимости игроком
