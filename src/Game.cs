@@ -1179,17 +1179,12 @@ public class Game : MonoBehaviour
     /// </summary>
     public void SecondChance() // Шанс на продолжения игры за 1 время посщмотренной рекламы
     {
-        Destroy(GameObject.FindGameObjectWithTag("Pidar")); // Уничтожение объектов с тегом Pidar
-
         // Destroy takes effect only at the end of the frame, so all tagged objects are found at once.
-        foreach (GameObject tagged in GameObject.FindGameObjectsWithTag("Pidar"))
+        foreach (GameObject tagged in GameObject.FindGameObjectsWithTag("Pidar")) // Уничтожение объектов с тегом Pidar
             Destroy(tagged);
-
-        Destroy(GameObject.FindGameObjectWithTag("Pidar"));
 
         if (Advertisement.IsReady("rewardedVideo"))
         {
-            Destroy(GameObject.FindGameObjectWithTag("Pidar"));
             Advertisement.Show("rewardedVideo", new ShowOptions
             {
                 resultCallback = result =>
